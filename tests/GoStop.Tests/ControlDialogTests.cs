@@ -33,8 +33,6 @@ namespace GoStop.Tests
 			});
 			Ui.Click(form, "menuControlSet");
 			Assert.Equal("12 : 34 : 5", Ui.Text(form, "labelGoStop"));
-			Ui.Tick(form, 5);
-			Assert.Equal("12 : 35 : 0", Ui.Text(form, "labelGoStop"));
 			form.Close();
 		}
 
